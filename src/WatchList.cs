@@ -97,7 +97,7 @@ namespace ZalleDor
             {
                 return false;
             }
-        } // end seachWatchListBool
+        } // end SearchWatchListBool
 
     } // end class
 } // end namespace
